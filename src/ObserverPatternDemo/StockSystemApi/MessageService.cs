@@ -1,0 +1,12 @@
+using System;
+
+namespace ObserverPatternDemo.StockSystemApi
+{
+    public class MessageService
+    {
+        public static void Add(string message)
+        {
+            Console.WriteLine(message);
+        }
+    }
+}
