@@ -1,3 +1,4 @@
+using Microsoft.AspNetCore.Mvc.Testing;
 using ObserverPatternDemo.Model;
 using ObserverPatternDemo.Observer;
 using System;
@@ -15,6 +16,7 @@ namespace ObserverPatternDemo.Tests
     {
         private const string SmsLine = "pay and send message 13000000000 : 202106091100";
         private const string LogLine = "ui :1 - 202106091100";
+        private const string StockLine = "202106091100";
 
         [Fact]
         public async Task RemovedObserverHearsNothingMore()
@@ -38,6 +40,22 @@ namespace ObserverPatternDemo.Tests
 
             Assert.Contains(LogLine, lines);
             Assert.DoesNotContain(SmsLine, lines);
+        }
+
+        [Theory]
+        [InlineData("Exec", "没有使用观察者模式")]
+        [InlineData("ExecObserver", "使用观察者模式")]
+        public async Task DemoPaysOrderAndNotifiesEachInOrder(string action, string title)
+        {
+            using var factory = new WebApplicationFactory<Startup>();
+            var client = factory.CreateClient();
+            string body = null;
+
+            var lines = await Capture(async () => body = await client.GetStringAsync("/api/Demo/" + action));
+
+            Assert.Equal("[\"value1\",\"value2\"]", body);
+            var expected = new[] { title, SmsLine, LogLine, StockLine };
+            Assert.Equal(expected, lines.Where(expected.Contains));
         }
 
         /// <summary>
