@@ -17,7 +17,7 @@ namespace ObserverPatternDemo.Controllers
         public IEnumerable<string> Exec()
         {
             Console.WriteLine("没有使用观察者模式");
-            var orderSerice = new Service.OrderService();
+            var orderService = new Service.OrderService();
 
             var order = new Order()
             {
@@ -31,7 +31,7 @@ namespace ObserverPatternDemo.Controllers
                 Buyer = new Member { Id = 1, PhoneNumber = "13000000000" }
             };
 
-            orderSerice.Pay(order);
+            orderService.Pay(order);
 
             return new string[] { "value1", "value2" };
         }
