@@ -23,7 +23,7 @@ namespace ObserverPatternDemo.Controllers
             {
                 Number = "202106091100",
                 IsPaid = false,
-                TotalAmout = 5000,
+                TotalAmount = 5000,
                 Products = new List<Product>
                 {
                     new Product{Id = 1,Quantity=2 },
@@ -63,7 +63,7 @@ namespace ObserverPatternDemo.Controllers
             {
                 Number = "202106091100",
                 IsPaid = false,
-                TotalAmout = 5000,
+                TotalAmount = 5000,
                 Products = new List<Product>
                 {
                     new Product{Id = 1,Quantity=2 },

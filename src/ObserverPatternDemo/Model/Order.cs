@@ -17,7 +17,7 @@ namespace ObserverPatternDemo.Model
         /// <summary>
         /// 总金额
         /// </summary>
-        public decimal TotalAmout { get; set; }
+        public decimal TotalAmount { get; set; }
 
         /// <summary>
         /// 产品列表
